@@ -1,10 +1,3 @@
-using System;
-
-using CommonLibrary;
-
-using System.Runtime.CompilerServices;
-using System.IO;
-
 namespace CommonLibrary
 {
     /// <summary>
